@@ -35,7 +35,7 @@ public class MarketWatch : BasePage, System.Web.SessionState.IRequiresSessionSta
     protected HtmlInputHidden hidSORAllowed;
     protected HtmlInputHidden hidAlertAllowed;
     protected HtmlGenericControl divh;
-    protected ASP.usercontrols_headermuc_ascx HUC;
+    protected usercontrols_headermuc_ascx HUC;
     protected HtmlGenericControl test;
     protected FTWebLabel lblLastUTime;
     protected ImageButton imfRefresh;
@@ -52,14 +52,14 @@ public class MarketWatch : BasePage, System.Web.SessionState.IRequiresSessionSta
     protected ImageButton imgGlNewsRead;
     protected ImageButton imgGlNewsIndUnread;
     protected HtmlGenericControl divMktWatchNews;
-    protected ASP.usercontrols_indexm_ascx IUC;
-    protected ASP.usercontrols_marketwatchuc_ascx MWUC;
+    protected usercontrols_indexm_ascx IUC;
+    protected usercontrols_marketwatchuc_ascx MWUC;
     protected Label submenulbl;
     protected HyperLinkEx hlkChangeProf;
     protected HyperLinkEx hlkEditProf;
     protected HyperLinkEx hlkCreateProfile;
-    protected ASP.usercontrols_pagemenumuc_ascx PMUC;
-    protected ASP.usercontrols_footermuc_ascx FUC;
+    protected usercontrols_pagemenumuc_ascx PMUC;
+    protected usercontrols_footermuc_ascx FUC;
     protected HtmlAnchor aProf1;
     protected HtmlAnchor aProf2;
     protected HtmlAnchor aProf3;

@@ -9,7 +9,7 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using LORVETRO.CustomControls;
+    using FT.CustomControls;
     using FTWebControl;
     
     
@@ -670,13 +670,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlHlktsec1() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlHlktsec1() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.Hlktsec1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -705,13 +705,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlHlktsec2() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlHlktsec2() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.Hlktsec2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -740,13 +740,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlHlktsec3() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlHlktsec3() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.Hlktsec3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -775,13 +775,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlHlktsec4() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlHlktsec4() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.Hlktsec4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -810,13 +810,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlHlkStop() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlHlkStop() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.HlkStop = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -915,23 +915,23 @@ namespace ASP {
             @__parser.AddParsedSubObject(__control28);
             System.Web.UI.LiteralControl __control29 = this.__BuildControl__control13();
             @__parser.AddParsedSubObject(__control29);
-            LORVETRO.CustomControls.HyperLinkEx __control30 = this.__BuildControlHlktsec1();
+            FT.CustomControls.HyperLinkEx __control30 = this.__BuildControlHlktsec1();
             @__parser.AddParsedSubObject(__control30);
             System.Web.UI.LiteralControl __control31 = this.__BuildControl__control14();
             @__parser.AddParsedSubObject(__control31);
-            LORVETRO.CustomControls.HyperLinkEx __control32 = this.__BuildControlHlktsec2();
+            FT.CustomControls.HyperLinkEx __control32 = this.__BuildControlHlktsec2();
             @__parser.AddParsedSubObject(__control32);
             System.Web.UI.LiteralControl __control33 = this.__BuildControl__control15();
             @__parser.AddParsedSubObject(__control33);
-            LORVETRO.CustomControls.HyperLinkEx __control34 = this.__BuildControlHlktsec3();
+            FT.CustomControls.HyperLinkEx __control34 = this.__BuildControlHlktsec3();
             @__parser.AddParsedSubObject(__control34);
             System.Web.UI.LiteralControl __control35 = this.__BuildControl__control16();
             @__parser.AddParsedSubObject(__control35);
-            LORVETRO.CustomControls.HyperLinkEx __control36 = this.__BuildControlHlktsec4();
+            FT.CustomControls.HyperLinkEx __control36 = this.__BuildControlHlktsec4();
             @__parser.AddParsedSubObject(__control36);
             System.Web.UI.LiteralControl __control37 = this.__BuildControl__control17();
             @__parser.AddParsedSubObject(__control37);
-            LORVETRO.CustomControls.HyperLinkEx __control38 = this.__BuildControlHlkStop();
+            FT.CustomControls.HyperLinkEx __control38 = this.__BuildControlHlkStop();
             @__parser.AddParsedSubObject(__control38);
             System.Web.UI.LiteralControl __control39 = this.__BuildControl__control18();
             @__parser.AddParsedSubObject(__control39);
@@ -1158,13 +1158,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlhlkChangeProf() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlhlkChangeProf() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.hlkChangeProf = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -1181,13 +1181,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlhlkEditProf() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlhlkEditProf() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.hlkEditProf = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -1204,13 +1204,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private LORVETRO.CustomControls.HyperLinkEx __BuildControlhlkCreateProfile() {
-            LORVETRO.CustomControls.HyperLinkEx @__ctrl;
+        private FT.CustomControls.HyperLinkEx __BuildControlhlkCreateProfile() {
+            FT.CustomControls.HyperLinkEx @__ctrl;
             if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((LORVETRO.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(LORVETRO.CustomControls.HyperLinkEx))));
+                @__ctrl = ((FT.CustomControls.HyperLinkEx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FT.CustomControls.HyperLinkEx))));
             }
             else {
-                @__ctrl = new LORVETRO.CustomControls.HyperLinkEx();
+                @__ctrl = new FT.CustomControls.HyperLinkEx();
             }
             this.hlkCreateProfile = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -1700,11 +1700,11 @@ namespace ASP {
             @__parser.AddParsedSubObject(__control78);
             System.Web.UI.WebControls.Label __control79 = this.__BuildControlsubmenulbl();
             @__parser.AddParsedSubObject(__control79);
-            LORVETRO.CustomControls.HyperLinkEx __control80 = this.__BuildControlhlkChangeProf();
+            FT.CustomControls.HyperLinkEx __control80 = this.__BuildControlhlkChangeProf();
             @__parser.AddParsedSubObject(__control80);
-            LORVETRO.CustomControls.HyperLinkEx __control81 = this.__BuildControlhlkEditProf();
+            FT.CustomControls.HyperLinkEx __control81 = this.__BuildControlhlkEditProf();
             @__parser.AddParsedSubObject(__control81);
-            LORVETRO.CustomControls.HyperLinkEx __control82 = this.__BuildControlhlkCreateProfile();
+            FT.CustomControls.HyperLinkEx __control82 = this.__BuildControlhlkCreateProfile();
             @__parser.AddParsedSubObject(__control82);
             global::usercontrols_pagemenumuc_ascx __control83 = this.__BuildControlPMUC();
             @__parser.AddParsedSubObject(__control83);
@@ -1904,7 +1904,7 @@ namespace ASP {
             // skip the label. The control stays in the tree either way, so indexes 11 onward don't
             // shift. Both branches leave exactly one Begin span open, and the End after the block
             // closes it.
-            if ((LORVETRO.GenericBL.ConfigManager.CONST_LBS_MENUS_ALLOWED == "ON")) {
+            if ((FT.GenericBL.ConfigManager.CONST_LBS_MENUS_ALLOWED == "ON")) {
                 object[] parameters28 = new object[1];
                 parameters28[0] = __w;
                 this.__PageInspector_EndRenderTracing(parameters28);
@@ -2016,7 +2016,7 @@ namespace ASP {
             // Same exact "ON" test as the menu setting, here for Controls[15] (FUC). When the test
             // fails, the footer's output is skipped but the control is still built and
             // initialized.
-            if ((LORVETRO.GenericBL.ConfigManager.LBS_INNERPAGE_FOOTER_ACTIVATION == "ON")) {
+            if ((FT.GenericBL.ConfigManager.LBS_INNERPAGE_FOOTER_ACTIVATION == "ON")) {
                 object[] parameters50 = new object[1];
                 parameters50[0] = __w;
                 this.__PageInspector_EndRenderTracing(parameters50);

@@ -1,0 +1,10 @@
+using System.Web.UI;
+
+namespace FT
+{
+    public class BasePage : Page
+    {
+        /// <summary>Application-relative folder of the site's images.</summary>
+        public static string IMAGESFolder = "~/images/";
+    }
+}

@@ -1,0 +1,8 @@
+using System.Web.UI.WebControls;
+
+namespace FT.CustomControls
+{
+    public class HyperLinkEx : HyperLink
+    {
+    }
+}
