@@ -48,8 +48,6 @@ namespace MarketWatch.Tests
             };
             info.EnvironmentVariables["PORT"] = port.ToString();
             program = Process.Start(info);
-            program.OutputDataReceived += (s, e) => { };
-            program.ErrorDataReceived += (s, e) => { };
             program.BeginOutputReadLine();
             program.BeginErrorReadLine();
 
