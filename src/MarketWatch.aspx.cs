@@ -245,7 +245,11 @@ public class MarketWatch : BasePage, System.Web.SessionState.IRequiresSessionSta
                             if ((Request.QueryString.Count > 0) && (Request.QueryString["RefreshTime"] != null))
                             {
                                 string sTime = Request.QueryString["RefreshTime"].ToString();
-                                RefreshPeriod.Attributes.Add("content", sTime);
+                                int liRefreshTime;
+                                if (int.TryParse(sTime, out liRefreshTime)) // else "url" of the markup: no refresh
+                                {
+                                    RefreshPeriod.Attributes.Add("content", liRefreshTime.ToString());
+                                }
                             }
                             else
                             {
@@ -516,7 +520,7 @@ public class MarketWatch : BasePage, System.Web.SessionState.IRequiresSessionSta
         }
         catch (Exception)
         {
-            return null;
+            throw;
         }
     }
 

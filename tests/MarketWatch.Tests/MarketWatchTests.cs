@@ -88,6 +88,7 @@ namespace MarketWatch.Tests
             string page = phone.Get(Page + "?RefreshTime=120");
             Assert.Contains("http-equiv=\"Refresh\" content=\"120\"", page);
             Assert.Contains("href=\"MarketWatchM.aspx?RefreshTime=url\">Stop</a>", page);
+            Assert.Contains("http-equiv=\"Refresh\" content=\"url\"", phone.Get(Page + "?RefreshTime=5;url=http://example.com/"));
         }
 
         [Fact]
