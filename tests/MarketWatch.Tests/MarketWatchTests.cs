@@ -147,8 +147,8 @@ namespace MarketWatch.Tests
 
             Match url = Regex.Match(state, "/LBS/AddendumNoticeDisplay\\.aspx\\?([A-Za-z0-9_-]+)");
             Assert.True(url.Success);
-            Assert.DoesNotContain("U1", url.Groups[1].Value);
-            Assert.DoesNotContain("G1", url.Groups[1].Value);
+            Assert.DoesNotContain("UserId", url.Groups[1].Value);
+            Assert.DoesNotContain("GroupId", url.Groups[1].Value);
             Assert.Contains("AddendumsAndNotices", state);
         }
 
