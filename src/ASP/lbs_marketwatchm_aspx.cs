@@ -126,13 +126,13 @@ namespace ASP {
         /// treat null as tracing turned off.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            System.Type compilerHelpers = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualS" +
+            System.Type traceHelpers = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualS" +
                     "tudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyTok" +
                     "en=b03f5f7f11d50a3a", false, false);
             // A null type means the tracing assembly could not be loaded, so no method can be
             // returned.
-            if ((compilerHelpers != null)) {
-                return compilerHelpers.GetMethod(helperName);
+            if ((traceHelpers != null)) {
+                return traceHelpers.GetMethod(helperName);
             }
             return null;
         }
